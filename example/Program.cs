@@ -1,7 +1,7 @@
 using System;
 using Wire;
 
-// As a game script does: post a score, then unlock the treasures found.
+// The IDs a game script passes when it posts a score and unlocks treasures.
 Console.WriteLine("leaderboard: " + GPGSIds.leaderboard_a_place_for_earning_secretsranking);
 Console.WriteLine("achievement: " + GPGSIds.achievement_get_treasure_crown);
 Console.WriteLine("achievement: " + GPGSIds.achievement_get_treasure_piano);
